@@ -24,9 +24,10 @@ public class RecordTests
     [MemberData(nameof(Records))]
     public void Full_constructor_stores_each_value_in_the_property_of_its_name(Type t)
     {
-        var parameters = FullConstructor(t).GetParameters();
+        var constructor = FullConstructor(t);
+        var parameters = constructor.GetParameters();
         var values = parameters.Select((p, i) => Distinct(p.ParameterType, i)).ToArray();
-        var record = FullConstructor(t).Invoke(values);
+        var record = constructor.Invoke(values);
 
         for (int i = 0; i < parameters.Length; i++)
             Assert.True(Equals(values[i], t.GetProperty(parameters[i].Name)?.GetValue(record)),
