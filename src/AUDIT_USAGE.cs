@@ -13,9 +13,9 @@ namespace Sage.ODBC.Net
         /// </summary>
         public audit_usage() { }
         /// <summary>
-        /// Parameters are in alphabetical column order and assign positionally. SPLIT_CROSSREF,
-        /// SPLIT_NUMBER and USAGE_NUMBER are adjacent ints in that order, and swapping them
-        /// compiles without error.
+        /// Parameters are in alphabetical column order and assign positionally. SPLIT_CROSSREF
+        /// and SPLIT_NUMBER are adjacent ints in that order, and swapping them compiles without
+        /// error.
         /// </summary>
         public audit_usage(double AMOUNT, double CIS_VAT, DateTime DATE, short DELETED_FLAG, string DETAILS, double FOREIGN_AMOUNT, DateTime RECORD_CREATE_DATE, byte RECORD_DELETED, DateTime RECORD_MODIFY_DATE, string REFERENCE, int SPLIT_CROSSREF, int SPLIT_NUMBER, string TYPE, int USAGE_NUMBER, string USER_NAME) {
             this.AMOUNT = AMOUNT;

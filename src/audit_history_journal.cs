@@ -70,7 +70,7 @@ namespace Sage.ODBC.Net
             this.FOREIGN_GROSS_AMOUNT = FOREIGN_GROSS_AMOUNT;
             this.FOREIGN_NET_AMOUNT = FOREIGN_NET_AMOUNT;
             this.FOREIGN_TAX_AMOUNT = FOREIGN_TAX_AMOUNT;
-            // Amounts are copied as given; none is recalculated from another. The adjacent int
+            // Amounts are copied as given; none is recalculated from another. The int
             // parameters HEADER_NUMBER, SPLIT_NUMBER and TRAN_NUMBER can be transposed without a
             // compile error.
             this.GROSS_AMOUNT = GROSS_AMOUNT;

@@ -53,7 +53,7 @@ namespace Sage.ODBC.Net
         )
         {
             // As in the header, every value is copied across unchanged. The adjacent double
-            // parameters AMOUNT, AMOUNT_PAID and the FOREIGN_* group, and the adjacent int
+            // parameters AMOUNT, AMOUNT_PAID and the FOREIGN_* group, and the int
             // parameters HEADER_NUMBER, SPLIT_NUMBER and TRAN_NUMBER, can be swapped by a caller
             // without a compile error, so argument order must match the declaration.
             this.AMOUNT = AMOUNT;

@@ -180,8 +180,8 @@ namespace Sage.ODBC.Net
             this.RECORD_DELETED = RECORD_DELETED;
             this.RECORD_MODIFY_DATE = RECORD_MODIFY_DATE;
             // The order here follows text sorting, so suffix 10 comes right after 1 and before 2.
-            // A positional caller that passes the ten values in numeric order would shift indexes
-            // 2 to 10 by one slot and put the tenth value into SALES_ADD_DISC_2.
+            // A positional caller that passes the ten values in numeric order would put the second
+            // value into SALES_ADD_DISC_10 and the third to tenth into SALES_ADD_DISC_2 to 9.
             this.SALES_ADD_DISC_1 = SALES_ADD_DISC_1;
             this.SALES_ADD_DISC_10 = SALES_ADD_DISC_10;
             this.SALES_ADD_DISC_2 = SALES_ADD_DISC_2;

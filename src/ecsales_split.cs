@@ -13,7 +13,7 @@ namespace Sage.ODBC.Net
         /// </summary>
         public ecsales_split() { }
         /// <summary>
-        /// Ten string parameters in alphabetical order, so swapped references, codes or VAT numbers
+        /// Eight string parameters in alphabetical order, so swapped references, codes or VAT numbers
         /// compile silently.
         /// </summary>
         public ecsales_split(string ACCOUNT_REF, string COUNTRY_CODE, DateTime DATE, string DETAILS, int ID, string INDICATOR, double NET, string NOMINAL_CODE, string REF, short TRIANGULATED, string TYPE, string VAT_NUMBER)

@@ -13,7 +13,7 @@ namespace Sage.ODBC.Net {
         public project_tran() { }
 
         /// <summary>
-        /// Nine Int32 parameters plus dates. Any two ids can be swapped without a compiler error,
+        /// Eight Int32 parameters plus dates. Any two ids can be swapped without a compiler error,
         /// so the argument order must follow this list.
         /// </summary>
         public project_tran(Int32 AUDIT_TRAIL_ID, Int32 COST_CODE_ID, DateTime DATE, Int32 POP_ITEM_ID, Int32 PROJECT_ID, Int32 PROJECT_TRAN_ID, DateTime RECORD_CREATE_DATE, byte RECORD_DELETED, DateTime RECORD_MODIFY_DATE, Int32 REVENUE_CODE_ID, Int32 STOCK_ALLOCATION_ID, Int32 STOCK_TRAIL_ID) {

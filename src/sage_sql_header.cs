@@ -222,7 +222,7 @@ namespace Sage.ODBC.Net
         /// <summary>
         /// The month parameters are in string-sorted order: MONTH_1, MONTH_10, MONTH_11, MONTH_12,
         /// MONTH_2 up to MONTH_9. A positional call that passes January to December in calendar
-        /// order puts October's value into MONTH_2 and shifts the others. Use named arguments or
+        /// order puts February's value into MONTH_10 and May's into MONTH_2. Use named arguments or
         /// keep to this exact order.
         /// </summary>
         public vat_rev_charge_return(
