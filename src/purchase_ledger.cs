@@ -16,7 +16,6 @@ namespace Sage.ODBC.Net
         /// </summary>
         public purchase_ledger()
         {
-            ;
         }
 
         /// <summary>
